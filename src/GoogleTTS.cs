@@ -137,7 +137,7 @@ namespace LangEasy
             PSI.CreateNoWindow = true;
             PSI.UseShellExecute = false;
             PSI.ErrorDialog = false;
-            PSI.FileName = "NTextCat\\NTextCat.exe";
+            PSI.FileName = Path.Combine("NTextCat", "NTextCat.exe");
             PSI.WindowStyle = ProcessWindowStyle.Hidden;
             PSI.Arguments = "/noprompt -p=\"NTextCat\\LanguageModels\\Core14.profile.xml\" -l \"" + escaped + "\"";
             try

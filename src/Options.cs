@@ -300,10 +300,10 @@ namespace LangEasy
             Settings.Default.userfont = null;
             Settings.Default.Save();
 
-            GoogleTTS.Default.language = -1;
-            GoogleTTS.Default.readtext = "";
-            GoogleTTS.Default.recognize = false;
-            GoogleTTS.Default.Save();
+            Properties.GoogleTTS.Default.language = -1;
+            Properties.GoogleTTS.Default.readtext = "";
+            Properties.GoogleTTS.Default.recognize = false;
+            Properties.GoogleTTS.Default.Save();
             GlobeForm.Default.globefrom = -1;
             GlobeForm.Default.globeto = -1;
             GlobeForm.Default.globech1 = false;

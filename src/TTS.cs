@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Media;
@@ -19,6 +20,22 @@ namespace LangEasy
                 wplayer.controls.currentPosition = 0;
                 wplayer.close();
                 plays = false;
+            }
+        }
+
+        /// <summary>
+        /// Plays the speech service's audio of the text in the language. A phrase asked for while
+        /// another still plays is not spoken.
+        /// </summary>
+        public void google_tts(string text, string lang)
+        {
+            if (!plays)
+            {
+                plays = true;
+                wplayer = new WMPLib.WindowsMediaPlayer();
+                wplayer.PlayStateChange += wplayer_PlayStateChange;
+                wplayer.URL = Properties.Settings.Default.ttsapi + "?tl=" + lang + "&q=" + Uri.EscapeDataString(text);
+                wplayer.controls.play();
             }
         }
        
