@@ -620,6 +620,7 @@ namespace LangEasy
                 else if (radioButton2.Checked)
                 {
                     richTextBox2.Clear();
+                    label3.Text = "";
                     string lss = "";
                     if (translatesentences)
                     {
@@ -633,7 +634,7 @@ namespace LangEasy
                     }
                     richTextBox2.AppendText(lss);
                     // The query count is shown only when MultiVar.globes1 minus one is positive;
-                    // for example, 5 is shown as 4.
+                    // for example, 5 is shown as 4. Otherwise the label stays cleared.
                     int globes1 = MultiVar.globes1-1;
                     if (globes1 > 0)
                     {

@@ -163,12 +163,16 @@ namespace LangEasy
         }
 
         /// <summary>
-        /// Requires language-check.txt to exist, or the StreamReader constructor throws. Returns
-        /// null when the file is empty.
+        /// Returns null when language-check.txt is missing, as when the tool could not run, or
+        /// empty.
         /// </summary>
         private static string GetOnlyFirstLine()
         {
             string line;
+            if (!File.Exists("language-check.txt"))
+            {
+                return null;
+            }
             using (StreamReader reader = new StreamReader("language-check.txt"))
             {
                 line = reader.ReadLine();
@@ -230,7 +234,7 @@ namespace LangEasy
                 button1.Enabled = false;
                 button2.Enabled = true;
                 NTextCat(x);
-                // The file must exist here. If NTextCat failed to start, it was never written.
+                // If NTextCat failed to start, no file was written and line is null.
                 string line = GetOnlyFirstLine();
                 string lang = parse_ntextcat_langcode(line);
                 // Stored so that replay reuses the detected language without running detection

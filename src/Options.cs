@@ -282,9 +282,8 @@ namespace LangEasy
         }
 
         /// <summary>
-        /// Resets three settings stores. The checkboxes on this form are not updated, so on closing
-        /// their current states are saved again over the reset Settings.Default values. The
-        /// GoogleTTS and GlobeForm values stay reset.
+        /// Resets three settings stores, then loads the checkboxes again, so that closing saves
+        /// the reset values.
         /// </summary>
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -316,6 +315,7 @@ namespace LangEasy
             GlobeForm.Default.globesquery = "";
             GlobeForm.Default.globessearched = "";
             GlobeForm.Default.Save();
+            Options_Load(sender, e);
         }
     }
 }

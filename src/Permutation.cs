@@ -223,18 +223,23 @@ namespace LangEasy
         }
 
         /// <summary>
-        /// The list is cleared before the worker starts because the worker appends to it. button1
-        /// is disabled so a click cannot start the busy worker again.
+        /// The list is cleared before the worker starts because the worker appends to it. Nothing
+        /// happens while the worker is still busy, as after a cancel or on Enter during a run. The
+        /// text is handed to the worker, which must not read the control itself.
         /// </summary>
         private void permute()
         {
+            if (bgw.IsBusy)
+            {
+                return;
+            }
             button1.Enabled = false;
             button2.Enabled = true;
             button3.Enabled = false;
             progressBar.Visible = true;
             MultiVar.permutation.Clear();
             richTextBox1.Clear();
-            bgw.RunWorkerAsync();
+            bgw.RunWorkerAsync(textBox1.Text);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -260,7 +265,8 @@ namespace LangEasy
 
         /// <summary>
         /// Resets the controls at once. CancelAsync only raises a flag that DoWork reads after each
-        /// line it shows, and RunWorkerCompleted later sets the same state again.
+        /// line it shows, and RunWorkerCompleted later sets the same state again. Until then
+        /// permute ignores button1.
         /// </summary>
         private void cancel()
         {
@@ -280,7 +286,7 @@ namespace LangEasy
         private void bgw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             int pp = 0;
-            string text = textBox1.Text;
+            string text = (string)e.Argument;
             // The pattern has no quantifier, so at most one leading space, tab or line break is
             // removed. Any other whitespace is permuted like a letter.
             text = Regex.Replace(text, "^[ \t\r\n]", "");

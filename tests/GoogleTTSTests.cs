@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,9 +10,13 @@ namespace LangEasy.Tests
     {
         private const int German = 59;
 
-        private static GoogleTTS Speak(string text, int language, bool guess)
+        private static GoogleTTS Speak(string text, int language, bool guess, string folder = null)
         {
             StandIns.Use();
+            if (folder != null)
+            {
+                Environment.CurrentDirectory = folder;
+            }
             GoogleTTS form = new GoogleTTS();
             form.Show();
             StandIns.Find<ComboBox>(form, "ChooseLang").SelectedIndex = language;
@@ -57,6 +62,18 @@ namespace LangEasy.Tests
                 // Replay speaks in the guessed language again.
                 StandIns.Find<Button>(form, "button2").PerformClick();
                 Assert.StartsWith("translate_tts tl=fr q=Nous habitons", LastCall());
+            }
+        }
+
+        [Fact]
+        public void WhenTheDetectionToolCannotRunTheTextIsSentWithNoLanguage()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "no-ntextcat");
+            Directory.CreateDirectory(folder);
+            using (GoogleTTS form = Speak("Guten Tag", German, true, folder))
+            {
+                Assert.StartsWith("translate_tts tl= q=Guten Tag -> ", LastCall());
+                Assert.Equal(German, StandIns.Find<ComboBox>(form, "ChooseLang").SelectedIndex);
             }
         }
 

@@ -61,11 +61,14 @@ namespace LangEasy.Tests
             GlobeForm.Default.globech2 = true;
             GlobeForm.Default.globetrack = 9;
             GlobeForm.Default.globes2 = "sentences";
-            using (Options options = new Options())
-            {
-                typeof(Options).GetMethod("linkLabel2_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(options, new object[] { null, null });
-            }
+            Settings.Default.memorize = false;
+            Options options = Open();
+            Assert.True(Box(options, "online_db").Checked);
+            typeof(Options).GetMethod("linkLabel2_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(options, new object[] { null, null });
+            Assert.False(Box(options, "online_db").Checked);
+            // Closing saves the boxes, and the reset stays.
+            options.Close();
             Assert.False(Settings.Default.onlinedb);
             Assert.Null(Settings.Default.userfont);
             Assert.Equal(-1, Properties.GoogleTTS.Default.language);

@@ -1,3 +1,5 @@
+using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,6 +32,40 @@ namespace LangEasy.Tests
                 Assert.Equal("abc\nacb\nbac\nbca\ncab\ncba\n", StandIns.Find<RichTextBox>(form, "richTextBox1").Text.Replace("\r", ""));
                 Assert.Equal("5", StandIns.Find<Label>(form, "label1").Text);
                 Assert.False(StandIns.Find<ProgressBar>(form, "progressBar").Visible);
+            }
+            MultiVar.permutation.Clear();
+        }
+
+        [Fact]
+        public void StartingAgainWhileTheWorkerIsBusyLeavesTheRunAlone()
+        {
+            using (Permutation form = new Permutation())
+            {
+                form.Show();
+                BackgroundWorker worker = (BackgroundWorker)typeof(Permutation).GetField("bgw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                TextBox text = StandIns.Find<TextBox>(form, "textBox1");
+                text.Text = "ab";
+                Button permute = StandIns.Find<Button>(form, "button1");
+                permute.PerformClick();
+                // Enter in the text box during the run.
+                typeof(Permutation).GetMethod("textBox1_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { text, new KeyPressEventArgs('\r') });
+                while (worker.IsBusy)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Equal("a\nb\naa\nab\nba\nbb\n", StandIns.Find<RichTextBox>(form, "richTextBox1").Text.Replace("\r", ""));
+                // Cancel enables the button at once, before the worker has stopped.
+                permute.PerformClick();
+                StandIns.Find<Button>(form, "button2").PerformClick();
+                Assert.True(permute.Enabled);
+                permute.PerformClick();
+                while (worker.IsBusy)
+                {
+                    Application.DoEvents();
+                }
+                // The cancelled run stops after its first line; the second click started nothing.
+                Assert.Equal("a\n", StandIns.Find<RichTextBox>(form, "richTextBox1").Text.Replace("\r", ""));
             }
             MultiVar.permutation.Clear();
         }
