@@ -12,7 +12,7 @@ namespace LangEasy
         string lncode = "";
         string lcode = "";
         bool guesslang = false;
-        TTS t = new TTS();
+        TTS tts = new TTS();
         public GoogleTTS()
         {
             InitializeComponent();
@@ -213,13 +213,13 @@ namespace LangEasy
         /// </summary>
         private void doaction()
         {
-            string x = textBox1.Text;
+            string text = textBox1.Text;
             // Removes every ? " / * : < > character, so a?b:c becomes abc.
-            x = System.Text.RegularExpressions.Regex.Replace(x, @"[?""/*:<>]+", string.Empty, System.Text.RegularExpressions.RegexOptions.Compiled);
+            text = System.Text.RegularExpressions.Regex.Replace(text, @"[?""/*:<>]+", string.Empty, System.Text.RegularExpressions.RegexOptions.Compiled);
             // Writing the text back raises TextChanged, which enables button1. The Enabled changes
             // further down must therefore come after this line to take effect.
-            textBox1.Text = x;
-            played = x;
+            textBox1.Text = text;
+            played = text;
             // Only warns. Execution continues, and with no language and no guessing neither branch
             // below speaks.
             if (lcode == "" && guesslang == false)
@@ -228,26 +228,26 @@ namespace LangEasy
             }
             // Detection wins over a manually chosen language whenever the box is checked. Empty
             // text skips both branches.
-            if (x != "" && guesslang)
+            if (text != "" && guesslang)
             {
                 // Speaking stays disabled until the text is edited, and replay becomes available.
                 button1.Enabled = false;
                 button2.Enabled = true;
-                NTextCat(x);
+                NTextCat(text);
                 // If NTextCat failed to start, no file was written and line is null.
                 string line = GetOnlyFirstLine();
                 string lang = parse_ntextcat_langcode(line);
                 // Stored so that replay reuses the detected language without running detection
                 // again.
                 lncode = lang;
-                t.google_tts(x, lang);
+                tts.google_tts(text, lang);
             }
             else
-                if (x != "" && lcode != "")
+                if (text != "" && lcode != "")
                 {
                     button1.Enabled = false;
                     button2.Enabled = true;
-                    t.google_tts(x, lcode);
+                    tts.google_tts(text, lcode);
                 }
             // Removed after every run so a later detection never reads a previous result.
             if (System.IO.File.Exists("language-check.txt"))
@@ -280,13 +280,13 @@ namespace LangEasy
         {
             if (played != "" && guesslang == true)
             {
-                t.google_tts(played, lncode);
+                tts.google_tts(played, lncode);
 
             }
             else
                 if (played != "" && lcode != "")
                 {
-                    t.google_tts(played, lcode);
+                    tts.google_tts(played, lcode);
                 }
         }
 
@@ -307,8 +307,7 @@ namespace LangEasy
         /// </summary>
         private void ChooseLang_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int lnindex = ChooseLang.SelectedIndex;
-            switch (lnindex)
+            switch (ChooseLang.SelectedIndex)
             {
                 case 0: lcode = "af"; break;
                 case 1: lcode = "sq"; break;
@@ -408,8 +407,7 @@ namespace LangEasy
         {
             // Keys.Return converts to the carriage-return character that KeyPress reports for
             // Enter.
-            char ch = Convert.ToChar(Keys.Return);
-            if (e.KeyChar == ch)
+            if (e.KeyChar == Convert.ToChar(Keys.Return))
             {
                 doaction();
                 // Marks the key as handled so the text box does not process the Enter itself.
