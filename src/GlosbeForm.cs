@@ -570,10 +570,8 @@ namespace LangEasy
             if ((!string.IsNullOrWhiteSpace(textBox1.Text)) && textBox1.Text.Length > 0 && FromLang.SelectedIndex>=0 && ToLang.SelectedIndex>=0)
             {
                 string search = textBox1.Text;
-                int fromindex = FromLang.SelectedIndex;
-                int toindex = ToLang.SelectedIndex;
-                string from = switch_index(fromindex);
-                string to = switch_index(toindex);
+                string from = switch_index(FromLang.SelectedIndex);
+                string to = switch_index(ToLang.SelectedIndex);
                 
                 // checkBox1 chooses between TranslateAll and Translate. Either way the box is
                 // cleared first, so it holds only this query's output.
