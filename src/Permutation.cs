@@ -285,7 +285,7 @@ namespace LangEasy
 
         private void bgw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            int pp = 0;
+            int index = 0;
             string text = (string)e.Argument;
             // The pattern has no quantifier, so at most one leading space, tab or line break is
             // removed. Any other whitespace is permuted like a letter.
@@ -317,13 +317,13 @@ namespace LangEasy
                     }
                     if (label1.InvokeRequired)
                     {
-                        // pp is zero-based, so the last value shown is Count - 1.
-                        label1.Invoke(new MethodInvoker(delegate { label1.Text = pp.ToString(); }));
+                        // The index is zero-based, so the last value shown is Count - 1.
+                        label1.Invoke(new MethodInvoker(delegate { label1.Text = index.ToString(); }));
                     }
                     // The index is passed rather than a percentage. ProgressChanged uses it as
                     // Value, which stays below Maximum because Maximum is the list count.
-                    bgw.ReportProgress(pp);
-                    pp += 1;
+                    bgw.ReportProgress(index);
+                    index += 1;
                     if (bgw.CancellationPending)
                     {
                         e.Cancel = true;
