@@ -13,11 +13,11 @@ namespace LangEasy
         private static bool taud = false;
         private static bool pl = false;
 
-        private static int l1 = 0;
-        private static int l2 = 0;
-        private static int l3 = 0;
-        private static int l4 = 0;
-        private static int l5 = 0;
+        private static int rows1 = 0;
+        private static int rows2 = 0;
+        private static int rows3 = 0;
+        private static int trackbar = 0;
+        private static int rows4 = 0;
         /// <summary>
         /// These have no initial value, so lang1 and lang2 are null until a caller sets them.
         /// </summary>
@@ -57,29 +57,26 @@ namespace LangEasy
         /// </summary>
         public static int all
         {
-            get { return l1; }
-            set { l1 = value; }
+            get { return rows1; }
+            set { rows1 = value; }
         }
 
         public static int all2
         {
-            get { return l2; }
-            set { l2 = value;  }
+            get { return rows2; }
+            set { rows2 = value;  }
         }
 
         public static int all3
         {
-            get { return l3; }
-            set { l3 = value; }
+            get { return rows3; }
+            set { rows3 = value; }
         }
 
-        /// <summary>
-        /// all4 reads and writes l5, not l4. l4 belongs to trackbar1.
-        /// </summary>
         public static int all4
         {
-            get { return l5; }
-            set { l5 = value; }
+            get { return rows4; }
+            set { rows4 = value; }
         }
 
        
@@ -88,8 +85,8 @@ namespace LangEasy
         {
             // This is stored as a plain int. No range is enforced here, so consumers using it as a
             // delay should handle zero or negative values.
-            get { return l4; }
-            set { l4 = value; }
+            get { return trackbar; }
+            set { trackbar = value; }
         }
 
 
